@@ -9,10 +9,12 @@ static class Play
 	{
 		var cam = new CamController ();
 		var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+		var onGui = cam.GetType ().GetMethod ("OnGUI", flags);
+		var fixedUpdate = cam.GetType ().GetMethod ("FixedUpdate", flags);
 		foreach (var arg in args)
 		{
 			UnityEngine.GUILayout.clicked = arg;
-			cam.GetType ().GetMethod ("OnGUI", flags).Invoke (cam, null);
+			onGui.Invoke (cam, null);
 			if (!arg.StartsWith ("set to"))
 			{
 				try
@@ -26,7 +28,7 @@ static class Play
 			}
 			for (int i = 0; i < 50; i++)
 			{
-				cam.GetType ().GetMethod ("FixedUpdate", flags).Invoke (cam, null);
+				fixedUpdate.Invoke (cam, null);
 			}
 			Console.WriteLine (cam.transform.position.x);
 		}
